@@ -1,6 +1,5 @@
-// Stand-in for the Unity engine: the members src/ calls, in a console.
+// Unity engine stand-in: the members src/ calls, in a console.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
@@ -9,7 +8,7 @@ namespace UnityEngine
 {
     public class MonoBehaviour
     {
-        public void StartCoroutine(IEnumerator routine)
+        public void StartCoroutine(System.Collections.IEnumerator routine)
         {
             while (routine.MoveNext())
             {
@@ -17,10 +16,7 @@ namespace UnityEngine
         }
     }
 
-    public enum KeyCode
-    {
-        Escape = 27
-    }
+    public enum KeyCode { Escape = 27 }
 
     public class Input
     {
@@ -54,7 +50,7 @@ namespace UnityEngine
     {
         public string text;
 
-        // WWW_HOST takes the place of the url's scheme and host.
+        // WWW_HOST replaces the url's scheme and host.
         public WWW(string url, WWWForm form)
         {
             url = Environment.GetEnvironmentVariable("WWW_HOST") + new Uri(url).AbsolutePath;
