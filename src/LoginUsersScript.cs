@@ -54,7 +54,7 @@ public class LoginUsersScript : MonoBehaviour
             loggedInUsername = username.text;
             loggedInPassword = password.text;
 
-            // The coroutine later replaces this with the server's reply.
+            // The coroutine later replaces this with the reply or error.
             error.text = "Logging In";
             StartCoroutine(LoginUsers(username.text, password.text));
         }
@@ -70,11 +70,11 @@ public class LoginUsersScript : MonoBehaviour
         form.AddField("usernamePost", username);
         form.AddField("passwordPost", password);
 
-        WWW www = new WWW(LoginUsersURL, form);
+        using WWW www = new WWW(LoginUsersURL, form);
 
         yield return www;
 
-        error.text = www.text;
+        error.text = www.error ?? www.text;
 
         // Only this exact reply counts as success; any other reply is just left showing in the
         // label.

@@ -46,15 +46,15 @@ namespace UnityEngine
         public void AddField(string fieldName, string value) => this[fieldName] = value;
     }
 
-    public class WWW
+    public class WWW : HttpClient
     {
-        public string text;
+        public string text, error;
 
         // WWW_HOST replaces the url's scheme and host.
         public WWW(string url, WWWForm form)
         {
             url = Environment.GetEnvironmentVariable("WWW_HOST") + new Uri(url).AbsolutePath;
-            text = new HttpClient().PostAsync(url, new FormUrlEncodedContent(form)).Result.Content.ReadAsStringAsync().Result;
+            text = PostAsync(url, new FormUrlEncodedContent(form)).Result.Content.ReadAsStringAsync().Result;
         }
     }
 }
